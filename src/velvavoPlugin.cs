@@ -9,6 +9,7 @@ using UnityEditor;
 
 namespace BridaRex.velvavo
 {
+    [BepInPlugin("BridaRex.velvavo", "velvavo", "1.0.0")]
     public class velvavoPlugin : BaseUnityPlugin
     {
         /// <summary>
