@@ -31,7 +31,7 @@ namespace OtherLoader
 {
     static class OtherLoader
     {
-        public static void RegisterDirectLoad(string path, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string path, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
             foreach (var bundle in $"{loadFirst},{loadAny},{loadLast}".Split(',', StringSplitOptions.RemoveEmptyEntries))
                 Console.WriteLine(guid + " loads " + Path.Combine(path, bundle));
